@@ -993,6 +993,7 @@ namespace Com.Welrivex.View
             this.txtP3_Length.TextAlignment = ContentAlignment.MiddleLeft;
             this.txtP3_Length.Watermark = "";
             this.txtP3_Length.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
+            this.txtP3_Length.Leave += new EventHandler(this.txt1Length_Leave);
             // 
             // cbxP2_M
             // 
