@@ -42,7 +42,7 @@ namespace Com.Welrivex.Tests
             Assert.Equal(29280, (int)content["BBmLength"]);
             Assert.Equal(1220, (int)content["BBmWidth"]);
             Assert.Equal(1, (int)content["UseBBmFlag"]);
-            Assert.Equal(0, (int)content["UseYmFlag"] + (int)content["TBmWidth"]);
+            Assert.Equal(0, (int)content["UseTBmFlag"]);
 
             var job = DeviceManager.Instance.Batch.Current;
             Assert.Equal(new object[] { 2440, 1150, 12, row[7] }, new object[] { job.ProductLength, job.ProductWidth, job.ProductCount, job.Content });
