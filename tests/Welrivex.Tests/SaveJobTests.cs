@@ -24,12 +24,13 @@ namespace Com.Welrivex.Tests
             return form;
         }
 
+        private const string OldJob = "INSERT INTO batch (product_length, product_width, product_height, product_count, male_flag, state, create_time, content) VALUES (1, 1, 1, 1, 1, 1, 'old', '{}');";
         private const string JobSql = "SELECT product_length, product_width, product_height, product_count, male_flag, state, create_time, content FROM batch";
 
         [Fact]
         public void Save_stores_the_one_job_and_the_device_side_reloads_it()
         {
-            Ui.Reset("INSERT INTO batch (product_length, product_width, product_height, product_count, male_flag, state, create_time, content) VALUES (1, 1, 1, 1, 1, 1, 'old', '{}');");
+            Ui.Reset(OldJob);
             var form = Fill();
             Assert.Equal(new[] { "生产任务创建成功" }, form.ClickSave());
             Assert.True(form.IsDisposed);
@@ -54,7 +55,7 @@ namespace Com.Welrivex.Tests
         [Fact]
         public void Rejected_saves_keep_the_stored_job()
         {
-            Ui.Reset("INSERT INTO batch (product_length, product_width, product_height, product_count, male_flag, state, create_time, content) VALUES (1, 1, 1, 1, 1, 1, 'old', '{}');");
+            Ui.Reset(OldJob);
             using (var form = Fill())
             {
                 form.Type("txtB1_Height", "");
