@@ -78,7 +78,8 @@ namespace Com.Welrivex.View
                 // Clears the designer placeholder so the suggestion label starts empty.
                 lblRemak.Text = string.Empty;
                 // The four board width and thickness boxes start disabled. Only the width handler
-                // enables them, when no width rule covers the panel width.
+                // enables them: all four when no width rule covers the panel width, else the
+                // thicknesses.
                 txtB1_Height.Enabled = false;
                 txtB3_Width.Enabled = false;
                 txtT1_Height.Enabled = false;
@@ -392,10 +393,12 @@ namespace Com.Welrivex.View
                     txtT3_Width.Enabled = true;
                     return;
                 }
-                // When a rule matches, both widths are filled in. The thickness boxes stay
-                // disabled, so those values can't be typed.
+                // When a rule matches, both widths are filled in and stay disabled; the
+                // thicknesses are typed.
                 txtB3_Width.Text = rule.bmWidth.ToString();
                 txtT3_Width.Text = rule.bmWidth.ToString();
+                txtB1_Height.Enabled = true;
+                txtT1_Height.Enabled = true;
             }
             catch (Exception ex)
             {

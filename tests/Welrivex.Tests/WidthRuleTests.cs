@@ -8,7 +8,7 @@ namespace Com.Welrivex.Tests
         private const string Rules = "INSERT INTO bm_width_rule (min_width, max_width, bm_width) VALUES (900, 1099, 1000), (1100, 1200, 1220);";
 
         [Fact]
-        public void Width_in_a_rule_fills_both_board_widths()
+        public void Width_in_a_rule_fills_both_board_widths_and_leaves_thicknesses_to_type()
         {
             Ui.Reset(Rules);
             using (var form = Ui.Open(out List<string> _))
@@ -16,7 +16,9 @@ namespace Com.Welrivex.Tests
                 Assert.Empty(Ui.Dialogs(() => form.Type("txtP4_Width", "1200")));
                 Assert.Equal("1220", form.Get<System.Windows.Forms.TextBox>("txtB3_Width").Text);
                 Assert.Equal("1220", form.Get<System.Windows.Forms.TextBox>("txtT3_Width").Text);
-                Assert.False(form.BoardBoxesEnabled());
+                Assert.False(form.Get<System.Windows.Forms.TextBox>("txtB3_Width").Enabled);
+                Assert.True(form.Get<System.Windows.Forms.TextBox>("txtB1_Height").Enabled);
+                Assert.True(form.Get<System.Windows.Forms.TextBox>("txtT1_Height").Enabled);
             }
         }
 
