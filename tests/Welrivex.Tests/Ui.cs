@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Com.Welrivex.Db;
 using Com.Welrivex.View;
-using MySqlConnector;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -30,22 +29,12 @@ namespace Com.Welrivex.Tests
 
         public static List<object[]> Sql(string sql)
         {
-            using (MySqlConnection conn = new MySqlConnection(TestDb))
-            using (MySqlCommand cmd = new MySqlCommand(sql, conn))
+            return DbManager.Query(sql, r =>
             {
-                conn.Open();
-                List<object[]> rows = new List<object[]>();
-                using (MySqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        object[] row = new object[reader.FieldCount];
-                        reader.GetValues(row);
-                        rows.Add(row);
-                    }
-                }
-                return rows;
-            }
+                object[] row = new object[r.FieldCount];
+                r.GetValues(row);
+                return row;
+            });
         }
 
         /// <summary>
