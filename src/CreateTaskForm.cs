@@ -108,7 +108,7 @@ namespace Com.Welrivex.View
             cbxP2_M.SelectedIndex = 0;
         }
 
-        private void txt1Length_Leave(object sender, EventArgs e)
+        private void txtP3_Length_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -355,7 +355,7 @@ namespace Com.Welrivex.View
         /// again. The four board boxes are disabled first. If the width does not parse, they stay
         /// disabled.
         /// </summary>
-        private void txt2Width_TextChanged(object sender, EventArgs e)
+        private void txtP4_Width_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -996,7 +996,7 @@ namespace Com.Welrivex.View
             this.txtP3_Length.TextAlignment = ContentAlignment.MiddleLeft;
             this.txtP3_Length.Watermark = "";
             this.txtP3_Length.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
-            this.txtP3_Length.Leave += new EventHandler(this.txt1Length_Leave);
+            this.txtP3_Length.Leave += new EventHandler(this.txtP3_Length_Leave);
             // 
             // cbxP2_M
             // 
@@ -1021,7 +1021,7 @@ namespace Com.Welrivex.View
             this.txtP4_Width.TextAlignment = ContentAlignment.MiddleLeft;
             this.txtP4_Width.Watermark = "";
             this.txtP4_Width.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
-            this.txtP4_Width.TextChanged += new EventHandler(this.txt2Width_TextChanged);
+            this.txtP4_Width.TextChanged += new EventHandler(this.txtP4_Width_TextChanged);
             // 
             // txtP5_Height
             // 
