@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Com.Welrivex.Tests
@@ -14,11 +15,11 @@ namespace Com.Welrivex.Tests
             using (var form = Ui.Open(out List<string> _))
             {
                 Assert.Empty(Ui.Dialogs(() => form.Type("txtP4_Width", "1200")));
-                Assert.Equal("1220", form.Get<System.Windows.Forms.TextBox>("txtB3_Width").Text);
-                Assert.Equal("1220", form.Get<System.Windows.Forms.TextBox>("txtT3_Width").Text);
-                Assert.False(form.Get<System.Windows.Forms.TextBox>("txtB3_Width").Enabled);
-                Assert.True(form.Get<System.Windows.Forms.TextBox>("txtB1_Height").Enabled);
-                Assert.True(form.Get<System.Windows.Forms.TextBox>("txtT1_Height").Enabled);
+                Assert.Equal("1220", form.Get<TextBox>("txtB3_Width").Text);
+                Assert.Equal("1220", form.Get<TextBox>("txtT3_Width").Text);
+                Assert.False(form.Get<TextBox>("txtB3_Width").Enabled);
+                Assert.True(form.Get<TextBox>("txtB1_Height").Enabled);
+                Assert.True(form.Get<TextBox>("txtT1_Height").Enabled);
             }
         }
 
